@@ -24,7 +24,7 @@ namespace Sanford.Multimedia.Midi
         {
             this.left = l;
             this.right = r;
-            this.count = 0;
+            this.count = c;
         }
 
         public int LeftPosition
@@ -59,8 +59,7 @@ namespace Sanford.Multimedia.Midi
             }
             set
             {
-                // Zero or negative values are ignored, leaving the previous count; a new Loop
-                // starts with a count of zero.
+                // Zero or negative values are ignored, leaving the previous count.
                 if (value > 0)
                 {
                     this.count = value;
@@ -133,11 +132,11 @@ namespace Sanford.Multimedia.Midi
         {
             get
             {
-                // Measures and beats display one higher than stored and ticks one lower,
-                // zero-padded to 3, 2 and 3 digits; e.g. (0, 0, 1) shows "001:01:000". Wider
+                // Measures and beats display one higher than stored and ticks as stored,
+                // zero-padded to 3, 2 and 3 digits; e.g. (0, 0, 0) shows "001:01:000". Wider
                 // values print in full, so the text can grow past that width.
                 return String.Format("{0:D3}:{1:D2}:{2:D3}",
-                    measures + 1, beats + 1, ticks - 1);
+                    measures + 1, beats + 1, ticks);
             }
         }
     }
